@@ -1,0 +1,11 @@
+using System;
+
+namespace Intel.CFC.Interfaces
+{
+    public interface ILidDetection
+    {
+        event EventHandler LidClose;
+
+        event EventHandler LidOpen;
+    }
+}

@@ -1,0 +1,9 @@
+namespace Intel.CFC.ModeratedMeetings
+{
+    public enum ModeratedMode
+    {
+        Unmanaged,
+        Selfpromoted,
+        Strict
+    }
+}

@@ -1,0 +1,11 @@
+namespace Intel.CFC.ModeratedMeetings
+{
+    public enum RoleManagerResultStatus
+    {
+        None,
+        Success,
+        NotAuthorized,
+        UknownRoleId,
+        UnkownUserId
+    }
+}

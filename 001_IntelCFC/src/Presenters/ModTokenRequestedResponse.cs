@@ -1,0 +1,10 @@
+namespace Intel.CFC.Presenters
+{
+    public enum ModTokenRequestedResponse
+    {
+        UknownEmail,
+        EmailServiceDown,
+        InternalError,
+        TokenSentSuccessfully
+    }
+}

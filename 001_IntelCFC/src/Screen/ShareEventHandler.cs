@@ -1,0 +1,4 @@
+namespace Intel.CFC.Screen
+{
+    public delegate void ShareEventHandler(object sender, ShareEventArgs args);
+}

@@ -1,0 +1,9 @@
+namespace Intel.CFC.Screen
+{
+    public enum SharingMode
+    {
+        None,
+        Desktop,
+        Application
+    }
+}

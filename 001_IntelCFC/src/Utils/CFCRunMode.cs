@@ -1,0 +1,8 @@
+namespace Intel.CFC.Utils
+{
+    public enum CFCRunMode
+    {
+        Enterprise,
+        StandAlone
+    }
+}

@@ -1,0 +1,7 @@
+namespace Intel.CFC.Views
+{
+    public interface IEndSessionView : IView
+    {
+        void CloseWindow();
+    }
+}
