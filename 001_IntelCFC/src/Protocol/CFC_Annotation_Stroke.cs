@@ -1,10 +1,13 @@
-using Intel.CFC.Collections;
 using System.Windows.Ink;
 
 
 
 namespace Intel.CFC.Protocol
 {
+    public class CFCAnnotationStroke
+    {
+    }
+
     /// <summary>
     /// PresenterType is an enumerator that represent the different types of presenter systems
     /// </summary>

@@ -1,0 +1,8 @@
+using System;
+
+namespace Intel.CFC.EnterpriseServer
+{
+    public class PinLookupCompleteArgs : EventArgs
+    {
+    }
+}

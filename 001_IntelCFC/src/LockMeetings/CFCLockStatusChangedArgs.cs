@@ -1,0 +1,8 @@
+using System;
+
+namespace Intel.CFC.LockMeetings
+{
+    public class CFCLockStatusChangedArgs : EventArgs
+    {
+    }
+}

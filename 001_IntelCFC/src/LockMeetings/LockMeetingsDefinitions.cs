@@ -1,0 +1,9 @@
+namespace Intel.CFC.LockMeetings
+{
+    public static class LockMeetingsDefinitions
+    {
+        public enum HubLockStatus
+        {
+        }
+    }
+}

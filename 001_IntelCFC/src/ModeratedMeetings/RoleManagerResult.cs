@@ -1,0 +1,6 @@
+namespace Intel.CFC.ModeratedMeetings
+{
+    public class RoleManagerResult
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Intel.CFC.NetworkStatus
+{
+    public static class NetworkStatusDefinitions
+    {
+        public enum Status
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Intel.CFC.Plugin
+{
+    public class CFCPluginUIUpdatedArgs : EventArgs
+    {
+    }
+}

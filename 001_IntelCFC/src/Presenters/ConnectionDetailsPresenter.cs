@@ -1,0 +1,9 @@
+namespace Intel.CFC.Presenters
+{
+    public class ConnectionDetailsPresenter
+    {
+        public enum Notification
+        {
+        }
+    }
+}

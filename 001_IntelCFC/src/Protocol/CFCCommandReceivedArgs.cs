@@ -1,0 +1,8 @@
+using System;
+
+namespace Intel.CFC.Protocol
+{
+    public class CFCCommandReceivedArgs : EventArgs
+    {
+    }
+}

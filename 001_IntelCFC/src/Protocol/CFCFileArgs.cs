@@ -1,0 +1,8 @@
+using System;
+
+namespace Intel.CFC.Protocol
+{
+    public class CFCFileArgs : EventArgs
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Intel.CFC.Protocol
+{
+    public class CFCFileManager
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Intel.CFC.Screen
+{
+    public class MonitorInformation
+    {
+    }
+}

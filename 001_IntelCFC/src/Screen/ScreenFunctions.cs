@@ -1,0 +1,9 @@
+namespace Intel.CFC.Screen
+{
+    public static class ScreenFunctions
+    {
+        public struct wRect
+        {
+        }
+    }
+}

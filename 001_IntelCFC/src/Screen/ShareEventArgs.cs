@@ -1,0 +1,8 @@
+using System;
+
+namespace Intel.CFC.Screen
+{
+    public class ShareEventArgs : EventArgs
+    {
+    }
+}

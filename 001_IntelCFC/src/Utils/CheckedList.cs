@@ -1,0 +1,6 @@
+namespace Intel.CFC.Utils
+{
+    public class CheckedList<T>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Intel.CFC.Views
+{
+    public interface IView
+    {
+    }
+}
